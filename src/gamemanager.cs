@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class gamemanager : MonoBehaviour
+{
+    public static bool isLost;
+    public static int score;
+}

@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine's UI.
+namespace UnityEngine.UI { }
