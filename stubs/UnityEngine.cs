@@ -47,10 +47,10 @@ public class MonoBehaviour : Component
     public static void Wait(float seconds)
     {
         time += seconds;
-        foreach (var kept in routines.FindAll(r => r.due <= time))
+        foreach (var ready in routines.FindAll(r => r.due <= time))
         {
-            routines.Remove(kept);
-            StartCoroutine(kept.routine);
+            routines.Remove(ready);
+            StartCoroutine(ready.routine);
         }
     }
 }
